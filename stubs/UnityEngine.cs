@@ -24,7 +24,6 @@ public class Transform : List<Transform>
 public class GameObject : Transform
 {
     public List<object> components = [];
-    public GameObject gameObject => this;
     public T GetComponent<T>() => components.OfType<T>().First();
 }
 
