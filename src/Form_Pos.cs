@@ -37,12 +37,12 @@ public class Form_Pos : MonoBehaviour
     {
         foreach (Transform child in transform)
         {
-            GameObject amd = Instantiate(Enemies, child.position, Quaternion.identity);
+            GameObject enemy = Instantiate(Enemies, child.position, Quaternion.identity);
             // Enemies end up as grandchildren, so later waves never use them as spawn points.
-            amd.transform.parent = child;
+            enemy.transform.parent = child;
 
             // Enemies prefab needs a Rigidbody2D.
-            amd.GetComponent<Rigidbody2D>().velocity = new Vector3(0, speed, 0);
+            enemy.GetComponent<Rigidbody2D>().velocity = new Vector3(0, speed, 0);
         }
     }
 }
