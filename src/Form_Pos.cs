@@ -12,14 +12,14 @@ public class Form_Pos : MonoBehaviour
     public float width = 2590f;
     public float height = 1450f;
 
-    private float czas = 0.000001f;
-    private float czass = 50f;
+    private float firstWaveDelay = 0.000001f;
+    private float waveInterval = 50f;
 
     // Start is called before the first frame update
     public void Start()
     {
         // First wave almost at once, then every 50 seconds.
-        InvokeRepeating("Create", czas, czass); 
+        InvokeRepeating("Create", firstWaveDelay, waveInterval); 
     }
 
     // Update is called once per frame
